@@ -7,22 +7,22 @@ namespace App.Strings
     internal partial class StringTable
     {
         /// <summary>
-        /// Holds the UTF-8 bytes of all 376 texts laid end to end, with no separators or
+        /// Holds the UTF-8 bytes of all texts laid end to end, with no separators or
         /// terminators. Each accessor knows its own byte slice. This field must be assigned before
         /// the first accessor runs, because GetString throws ArgumentNullException on a null array.
-        /// It must also be at least 4200 bytes long, since the last slice starts at 4195 and is 5
+        /// It must also be at least 16575 bytes long, since the last slice starts at 16569 and is 6
         /// bytes. Assigning a new array later does not refresh texts that are already cached; they
         /// keep their old value until their slot is set back to null.
         /// </summary>
         internal static byte[] EncodedData;
         /// <summary>
-        /// There is one slot per accessor, indices 0 to 375, so the array size must equal the
-        /// number of accessors. A null slot means the text has not been decoded yet. Any non-null
+        /// There is one slot per index, 0 to 1117, so the array size must be the highest index
+        /// plus one. A null slot means the text has not been decoded yet. Any non-null
         /// value, including an empty string, is final and is returned from then on. Writing null
-        /// into a slot makes the next call decode that text again. To add a text, grow this array
-        /// to 377 and give the new accessor offset 4200.
+        /// into a slot makes the next call decode that text again. To add a text after 1117, grow
+        /// this array to 1119 and give the new accessor offset 16575.
         /// </summary>
-        internal static string[] CachedStrings=new string[376];
+        internal static string[] CachedStrings=new string[1118];
         /// <summary>
         /// Decodes one slice and stores it in the given slot. The offset and length are byte counts
         /// into EncodedData. Each offset must equal the previous entry's offset plus its length.
@@ -463,10 +463,10 @@ namespace App.Strings
         public static string GetCachedString373() { return CachedStrings[373]??DecodeAndCache(373,4186,4); }
         public static string GetCachedString374() { return CachedStrings[374]??DecodeAndCache(374,4190,5); }
         /// <summary>
-        /// This is the last entry, and 4195 + 5 = 4200 is the total byte count the table relies on.
+        /// This is the last entry of this file, and its slice ends at 4195 + 5 = 4200.
         /// If EncodedData is shorter, only the accessors whose slices cross the end of the array
-        /// throw. A new entry would take index 376 and offset 4200, and CachedStrings would need
-        /// 377 slots.
+        /// throw. A new entry would take index 376 and offset 4200, a slot CachedStrings already
+        /// has.
         /// </summary>
         public static string GetCachedString375() { return CachedStrings[375]??DecodeAndCache(375,4195,5); }
     }

@@ -48,8 +48,19 @@ namespace App.Strings.Tests
             Assert.Equal(second.Substring(0, 14), StringTable.GetCachedString0());
         }
 
+        [Fact]
+        public void Text750IsDecodedFromItsSliceAndCached()
+        {
+            string text = Assign(16575, 0);
+            Assert.Equal(text.Substring(11567, 18), StringTable.CachedString750());
+
+            StringTable.EncodedData = null;
+            Assert.Equal(text.Substring(11567, 18), StringTable.CachedString750());
+        }
+
         [Theory]
         [InlineData("GetCachedString", 0, 375, 0, 4199)]
+        [InlineData("CachedString", 750, 1117, 11567, 16574)]
         public void AccessorsInIndexOrderReadBackToBackSlices(string prefix, int firstIndex, int lastIndex, int firstByte, int lastByte)
         {
             string text = Assign(16575, 0);
