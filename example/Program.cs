@@ -14,6 +14,8 @@ namespace App.Strings
             StringTable.EncodedData = File.ReadAllBytes(args[0]);
             Console.WriteLine(StringTable.GetCachedString0());
             Console.WriteLine(StringTable.GetCachedString375());
+            Console.WriteLine(StringTable.CachedString750());
+            Console.WriteLine(StringTable.CachedString1117());
         }
     }
 }
